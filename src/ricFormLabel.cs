@@ -4,7 +4,7 @@ namespace Evo {
 	public class ricFormLabel : Label {
 
 		public ricFormLabel() {
-			TextColor = Color.FromHex("#FFF");
+			TextColor = Color.White;
 			// Eight-digit hex puts alpha first, so cc makes the teal background partly
 			// transparent.
 			BackgroundColor = Color.FromHex("#cc0086b3");
